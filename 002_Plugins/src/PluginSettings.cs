@@ -1,0 +1,6 @@
+namespace Plugins
+{
+    class PluginSettings
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SharedTypes
+{
+    public class BasePanel
+    {
+    }
+}
