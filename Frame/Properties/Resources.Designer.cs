@@ -147,9 +147,9 @@ namespace Frame.Properties
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static Type ResolveType(RuntimeTypeHandle A_0)
+        internal static Type ResolveType(RuntimeTypeHandle handle)
         {
-            return Type.GetTypeFromHandle(A_0);
+            return Type.GetTypeFromHandle(handle);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -159,15 +159,15 @@ namespace Frame.Properties
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetObjectFromManager(object A_0, object A_1, object A_2)
+        internal static object GetObjectFromManager(object manager, object name, object culture)
         {
-            return ((ResourceManager) A_0).GetObject((string) A_1, (CultureInfo) A_2);
+            return ((ResourceManager) manager).GetObject((string) name, (CultureInfo) culture);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetStringFromResourceManager(object A_0, object A_1, object A_2)
+        internal static object GetStringFromResourceManager(object manager, object name, object culture)
         {
-            return ((ResourceManager) A_0).GetString((string) A_1, (CultureInfo) A_2);
+            return ((ResourceManager) manager).GetString((string) name, (CultureInfo) culture);
         }
     }
 }
