@@ -10,7 +10,7 @@ namespace Plugins
 
         public override string GetID()
         {
-            return (_AssemblyTitle);
+            return _AssemblyTitle;
         }
 
         internal static bool AlwaysEnabled()
